@@ -1,6 +1,4 @@
-using MIBERA.Data;
 using MIBERA.Workflow.Activities;
-using MIBERA.Workflow.Web.Code;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.Design;
@@ -9,8 +7,6 @@ using System.Workflow.Activities;
 using System.Workflow.Activities.Rules;
 using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Compiler;
-using System.Workflow.ComponentModel.Serialization;
-using System.Workflow.Runtime.Tracking;
 
 namespace MIBERA {
     /// <summary>Auto-Generated class that represents the Process Definition given in .XOML file.</summary>

@@ -1,5 +1,4 @@
 namespace MIBERA {
-    [System.Workflow.ComponentModel.Compiler.WorkflowMarkupSource(@"C:\inetpub\wwwroot\Workflow\Runtime\CurrentWorkflows\CinetpubwwwrootWorkflowWebUserFormsRequisitionAssignment11798711f41a.aspx.btnSubmit.xoml", "0AAE621C11CA2A90061BD9374FD6E5DB")]
     public partial class MyWorkflow : MIBERA.Workflow.Activities.SquentialWF {
         /// <summary>
         /// Every property here keeps its value in the workflow's dependency-property store through

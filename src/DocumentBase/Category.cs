@@ -1,0 +1,8 @@
+namespace MIBERA.Workflow.DocumentBase
+{
+    /// <summary>What kind of workflow a definition is.</summary>
+    public enum Category
+    {
+        Task
+    }
+}
