@@ -8,18 +8,16 @@ using System.Workflow.Runtime;
 
 namespace System.Workflow.ComponentModel
 {
+    /// <summary>A key of the values that each DependencyObject keeps.</summary>
     public sealed class DependencyProperty
     {
-        private DependencyProperty(string name)
+        private DependencyProperty()
         {
-            Name = name;
         }
-
-        public string Name { get; private set; }
 
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType)
         {
-            return new DependencyProperty(name);
+            return new DependencyProperty();
         }
     }
 
