@@ -52,6 +52,7 @@ namespace MIBERA.Tests
 
             Assert.Equal(new[] { "SHEAD" }, host.Service.Assignments);
             Assert.Null(host.Outcome);
+            Assert.Equal(Guid.Empty, new MyWorkflow().WFInstanceID);
         }
 
         [Theory]

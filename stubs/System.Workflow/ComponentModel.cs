@@ -8,16 +8,19 @@ using System.Workflow.Runtime;
 
 namespace System.Workflow.ComponentModel
 {
-    /// <summary>A key of the values that each DependencyObject keeps.</summary>
+    /// <summary>A key of the values that each DependencyObject keeps, with the value read where none is set.</summary>
     public sealed class DependencyProperty
     {
-        private DependencyProperty()
+        private DependencyProperty(object defaultValue)
         {
+            DefaultValue = defaultValue;
         }
+
+        internal object DefaultValue { get; private set; }
 
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType)
         {
-            return new DependencyProperty();
+            return new DependencyProperty(propertyType.IsValueType ? Activator.CreateInstance(propertyType) : null);
         }
     }
 
@@ -47,8 +50,7 @@ namespace System.Workflow.ComponentModel
             if (bindings.TryGetValue(dependencyProperty, out bind))
                 return bind.GetRuntimeValue((Activity)this);
             object value;
-            values.TryGetValue(dependencyProperty, out value);
-            return value;
+            return values.TryGetValue(dependencyProperty, out value) ? value : dependencyProperty.DefaultValue;
         }
 
         public void SetValue(DependencyProperty dependencyProperty, object value)
